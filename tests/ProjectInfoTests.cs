@@ -33,5 +33,25 @@ namespace ProjectInfoManager.Tests
             Assert.Equal(ReleaseInfo._reviewURL, ReleaseInfo.ReviewURL);
             Assert.Equal(ReleaseInfo._feedbackURL, ReleaseInfo.FeedbackURL);
         }
+
+        [Fact]
+        public void CheckRegCode_RefusesFilledRegistrationAndNamesEmptyFields()
+        {
+            var info = new ProjectInfoStruct.RegistrationInfo
+            {
+                userName = "user",
+                productName = ReleaseInfo.ProductName,
+                version = ReleaseInfo.Version,
+                companyName = ReleaseInfo.CompanyName,
+                md5LicenseCode = "code"
+            };
+            Assert.NotEqual(ProjectInfoStruct.NativeConstants.REGISTER_STATUS_REGISTERED, ProjectInfoStruct.checkRegCode(ref info));
+
+            info.md5LicenseCode = "";
+            Assert.Equal(ProjectInfoStruct.NativeConstants.REGISTER_STATUS_LICENSEEMPTY, ProjectInfoStruct.checkRegCode(ref info));
+
+            info.userName = "";
+            Assert.Equal(ProjectInfoStruct.NativeConstants.REGISTER_STATUS_USERNAMEEMPTY, ProjectInfoStruct.checkRegCode(ref info));
+        }
     }
 }
