@@ -65,9 +65,9 @@ namespace ProjectInfoManager
         
 
         /// <summary>
-        /// ToLower on an empty string leaves it empty, so no file types are set here.
+        /// Empty, so no file types are set here.
         /// </summary>
-        public static string FileTypes = "".ToLower();
+        public static string FileTypes = "";
 
         /// <summary>
         /// Do not change.
